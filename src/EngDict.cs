@@ -1,4 +1,3 @@
-using DictationFile;
 using System.Windows;
 using System.Windows.Controls;
 using EngDict;

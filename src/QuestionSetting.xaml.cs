@@ -1,7 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media.Effects;
-using DictationFile;
 using EngDict.Properties;
 
 namespace EngDict
