@@ -127,18 +127,18 @@ namespace EngDict
         {
 
             // Throws if this handler is attached to anything other than a Border.
-            Border w_hoge = (Border)sender;
+            Border w_border = (Border)sender;
 
-            w_hoge.Background = Brushes.LightSalmon;
+            w_border.Background = Brushes.LightSalmon;
         }
 
         private void border_MouseLeave(object sender, MouseEventArgs e)
         {
 
-            Border w_hoge = (Border)sender;
+            Border w_border = (Border)sender;
 
             // The press highlight is cleared only on leave; releasing the button keeps it.
-            w_hoge.Background = Brushes.White;
+            w_border.Background = Brushes.White;
         }
 
         //Play ボタンクリックイベント
