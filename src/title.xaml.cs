@@ -144,7 +144,7 @@ namespace EngDict
         //Play ボタンクリックイベント
         private void borderPlay_MouseUp(object sender, MouseButtonEventArgs e)
         {
-            EngDict.QuestionSetting w_window = new QuestionSetting();
+            QuestionSetting w_window = new QuestionSetting();
             // Modal: blocks here until the settings dialog closes.
             w_window.ShowDialog();
         }
