@@ -71,8 +71,7 @@ namespace EngDict
         private static void PlayClickSound()
         {
             ////////WAV
-            System.IO.Stream stream = Properties.Resources.click;
-            System.Media.SoundPlayer player = new System.Media.SoundPlayer(stream);
+            System.Media.SoundPlayer player = new System.Media.SoundPlayer(Properties.Resources.click);
             player.PlaySync();
             // Reached only after playback, since PlaySync does not return earlier.
             player.Dispose();
